@@ -65,6 +65,12 @@ namespace Scape
         /// </summary>
         private WinEventDelegate dele;
 
+        /// <summary>
+        /// The bundled font's collection, and the memory block it was loaded from, stay alive as
+        /// long as the window, because the controls' font is built from them.
+        /// </summary>
+        private PrivateFontCollection pFCollection;
+
         [DllImport("gdi32.dll", EntryPoint = "AddFontResourceW", SetLastError = true)]
         public static extern int AddFontResource([In] [MarshalAs(UnmanagedType.LPWStr)] string lpFileName);
 
@@ -121,22 +127,16 @@ namespace Scape
 
                 // Loads the bundled font from resources into unmanaged memory so it can be used
                 // without installing it.
-                PrivateFontCollection pFCollection = new PrivateFontCollection();
+                pFCollection = new PrivateFontCollection();
                 Byte[] fontByte = Properties.Resources.MaiandraGD;
                 IntPtr ptrData = Marshal.AllocCoTaskMem(fontByte.Length);
                 Marshal.Copy(fontByte, 0, ptrData, fontByte.Length);
                 pFCollection.AddMemoryFont(ptrData, fontByte.Length);
 
 
-                // The block is freed straight after AddMemoryFont, while the collection and the
-                // font built from it are still in use.
-                Marshal.FreeCoTaskMem(ptrData);
-
-
                 // Font built from the bundled copy; it is used only when no installed font of that
                 // name exists.
                 Font font = new Font(pFCollection.Families[0], 9, FontStyle.Bold, GraphicsUnit.Point);
-                pFCollection.Dispose();
 
                 // GDI+ silently substitutes another family when the name is not installed, so
                 // comparing Name shows whether the installed font is really present.

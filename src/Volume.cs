@@ -1,7 +1,6 @@
 namespace Scape
 {
     using iTunesLib;
-    using MediaSlider;
     using System;
     using System.ComponentModel;
     using System.Drawing;
