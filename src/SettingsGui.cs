@@ -54,6 +54,7 @@ namespace Scape
             if (control is TextBox || control is ComboBox || control is NumericUpDown)
             {
                 control.BackColor = Color.FromArgb(12, 0x1a, 0x23);
+                control.ForeColor = Color.White;
             }
             base.Controls.Add(control);
             return control;
@@ -103,10 +104,8 @@ namespace Scape
                 this.chkTimerFlash[i] = this.Add(new CheckBox(), "Flash", 236, y + 24, 70);
             }
             this.btnSave = this.Add(new Button(), "Save", 134, 432, 80);
-            this.btnSave.ForeColor = Color.Black;
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
             this.btnCancel = this.Add(new Button(), "Cancel", 222, 432, 80);
-            this.btnCancel.ForeColor = Color.Black;
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
