@@ -127,53 +127,40 @@ namespace Scape
             return this.iTunes.PlayerState == ITPlayerState.ITPlayerStatePlaying;
         }
 
-        private void imgPrevious_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Sends a command to iTunes; a failure, as when iTunes is missing, is only logged.
+        /// </summary>
+        private void Send(Action command)
         {
             try
             {
-                this.iTunes.PreviousTrack();
+                command();
             }
             catch (Exception exception)
             {
                 Error.Log(exception.Message + " | iTunes error");
             }
+        }
+
+        private void imgPrevious_Click(object sender, EventArgs e)
+        {
+            this.Send(this.iTunes.PreviousTrack);
         }
 
         private void imgPlayPause_Click(object sender, EventArgs e)
         {
-            try
-            {
-                this.iTunes.PlayPause();
-                this.imgPlayPause.Image = this.IsPlaying() ? Scape.Properties.Resources.pauseh : Scape.Properties.Resources.playh;
-            }
-            catch (Exception exception)
-            {
-                Error.Log(exception.Message + " | iTunes error");
-            }
+            this.Send(this.iTunes.PlayPause);
+            this.imgPlayPause_MouseEnter(sender, e);
         }
 
         private void imgNext_Click(object sender, EventArgs e)
         {
-            try
-            {
-                this.iTunes.NextTrack();
-            }
-            catch (Exception exception)
-            {
-                Error.Log(exception.Message + " | iTunes error");
-            }
+            this.Send(this.iTunes.NextTrack);
         }
 
         private void imgShuffle_Click(object sender, EventArgs e)
         {
-            try
-            {
-                this.iTunes.CurrentPlaylist.Shuffle = !this.iTunes.CurrentPlaylist.Shuffle;
-            }
-            catch (Exception exception)
-            {
-                Error.Log(exception.Message + " | iTunes error");
-            }
+            this.Send(() => this.iTunes.CurrentPlaylist.Shuffle = !this.iTunes.CurrentPlaylist.Shuffle);
         }
 
         private void imgVolume_Click(object sender, EventArgs e)

@@ -1,6 +1,8 @@
 namespace Scape.Tests
 {
+    using System;
     using System.Drawing;
+    using System.IO;
     using System.Linq;
     using System.Windows.Forms;
     using Scape.Properties;
@@ -29,6 +31,25 @@ namespace Scape.Tests
                 Assert.False(main.TopMost);
                 Assert.Equal("Zezima", search.Text);
                 Assert.Contains("Iron Lad", search.AutoCompleteCustomSource.Cast<string>());
+            });
+        }
+
+        [Fact]
+        public void AFirstStartKeepsTheDefaultsItSaves()
+        {
+            Ui.Run(() =>
+            {
+                string saved = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+                foreach (string file in Directory.GetFiles(saved, "user.config", SearchOption.AllDirectories).Where(file => file.Contains("Scape.Tests")))
+                {
+                    File.Delete(file);
+                }
+                Settings.Default.Reload();
+                Ui.StartMain();
+                Settings.Default.Reload();
+                Assert.Equal(100, Settings.Default.currentPosX);
+                Assert.True(Settings.Default.isOnTop);
+                Assert.Equal("Default (RS3)", Settings.Default.theme);
             });
         }
 
