@@ -10,6 +10,7 @@ namespace Scape.Tests
     using Scape.Properties;
     using Xunit;
 
+    [Collection("UI")]
     public class MusicTests
     {
         [Fact]

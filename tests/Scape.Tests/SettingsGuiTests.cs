@@ -6,6 +6,7 @@ namespace Scape.Tests
     using Scape.Properties;
     using Xunit;
 
+    [Collection("UI")]
     public class SettingsGuiTests
     {
         private static SettingsGui Open()

@@ -8,6 +8,7 @@ namespace Scape.Tests
     using Scape.Properties;
     using Xunit;
 
+    [Collection("UI")]
     public class UpdateTests
     {
         /// <summary>
