@@ -161,7 +161,7 @@ namespace MediaSlider
             base.OnPaint(e);
             int half = this.ButtonSize.Width / 2;
             int depth = Math.Max(1, this.TrackDepth);
-            Rectangle track = new Rectangle(half, (this.Height - depth) / 2, Math.Max(1, this.Width - this.ButtonSize.Width - 1), depth);
+            Rectangle track = new Rectangle(half, (this.Height - depth) / 2, this.TrackWidth, depth);
             int x = half + this.ValueToOffset(track.Width);
             using (SolidBrush fill = new SolidBrush(this.TrackFillColor))
             using (SolidBrush progress = new SolidBrush(this.TrackProgressColor))
@@ -178,6 +178,14 @@ namespace MediaSlider
             }
         }
 
+        /// <summary>
+        /// The length the button travels, which both the painting and the mouse map Value onto.
+        /// </summary>
+        private int TrackWidth
+        {
+            get { return Math.Max(1, this.Width - this.ButtonSize.Width - 1); }
+        }
+
         private int ValueToOffset(int width)
         {
             int range = this.maximum - this.minimum;
@@ -187,9 +195,8 @@ namespace MediaSlider
         private void MoveTo(int mouseX)
         {
             int half = this.ButtonSize.Width / 2;
-            int width = Math.Max(1, this.Width - this.ButtonSize.Width - 1);
             int old = this.value;
-            this.Value = this.minimum + (int)Math.Round((double)(mouseX - half) * (this.maximum - this.minimum) / width);
+            this.Value = this.minimum + (int)Math.Round((double)(mouseX - half) * (this.maximum - this.minimum) / this.TrackWidth);
             if (this.value != old)
             {
                 this.OnScroll(new ScrollEventArgs(ScrollEventType.ThumbTrack, old, this.value));
