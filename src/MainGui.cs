@@ -737,6 +737,7 @@ namespace Scape
 
         private void exitBurritoToolsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            notifyIcon1.Visible = false;
             Close();
         }
 

@@ -152,6 +152,7 @@ namespace Scape.Tests
                 Assert.Contains(Application.OpenForms.Cast<Form>(), form => form.Text == "All Settings");
 
                 Ui.Call(main, "exitBurritoToolsToolStripMenuItem_Click");
+                Assert.False(Ui.Get<NotifyIcon>(main, "notifyIcon1").Visible);
                 Assert.True(main.IsDisposed);
             });
         }
