@@ -859,7 +859,7 @@ namespace Scape
                 {
                     var minimized = new Point(currentpos.X, currentpos.Y - 273);
                     DesktopLocation = minimized;
-                    imgUpDown.Image = Resources.up;
+                    imgUpDown.Image = Resources.down;
                 }
                 Height = 300;
                 textBox2.Focus();
@@ -1002,9 +1002,10 @@ namespace Scape
 
                 ClearLabels();
 
-                // Hover display stays off until the new stats arrive, so stale Sites values are
-                // not shown under the new name.
+                // Hover display stays off and Sites is cleared until the new stats arrive, so
+                // stale values are not shown under the new name.
                 _hovering = false;
+                Sites = null;
 
                 // The player name is placed unescaped in both URLs. The fixed callback name only
                 // wraps the JSON reply, which is parsed by splitting on brackets.
@@ -1071,8 +1072,8 @@ namespace Scape
 
         /// <summary>
         /// A click pins the clicked skill's figures by turning hover off; a second click shows them
-        /// and turns hover back on. When hover is off the Sites null check is skipped, so a click
-        /// before any successful lookup throws.
+        /// and turns hover back on. Without loaded stats (none yet, not found, or a search still
+        /// loading) a click does nothing.
         /// </summary>
         private void PictureBox1_Click(object sender, EventArgs e)
         {
@@ -1089,7 +1090,7 @@ namespace Scape
                     _hovering = false;
                 }
             }
-            else
+            else if (Sites != null)
             {
                 _xp = Convert.ToInt64(Sites[Convert.ToInt32(b.Tag) + 1]);
                 _rank = Convert.ToInt32(Sites[Convert.ToInt32(b.Tag) - 1]);
@@ -1113,7 +1114,7 @@ namespace Scape
                     _hovering = false;
                 }
             }
-            else
+            else if (Sites != null)
             {
                 _xp = Convert.ToInt64(Sites[Convert.ToInt32(b.Tag) + 1]);
                 _rank = Convert.ToInt32(Sites[Convert.ToInt32(b.Tag) - 1]);

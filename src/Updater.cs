@@ -12,6 +12,7 @@ namespace Scape
     public class Updater : Form
     {
         private int _latestVersion;
+        private WebClient _download;
         private IContainer components;
         private Label lblCurrent;
         private Label lblLatest;
@@ -36,6 +37,10 @@ namespace Scape
 
         private void button2_Click(object sender, EventArgs e)
         {
+            if (this._download != null)
+            {
+                this._download.CancelAsync();
+            }
             base.Close();
         }
 
@@ -174,6 +179,7 @@ namespace Scape
             {
                 string str = "BurritoTool-" + this._latestVersion + ".exe";
                 WebClient client = new WebClient();
+                this._download = client;
                 string starttime = DateTime.Now.ToString(CultureInfo.InvariantCulture);
                 string text = this.richTextBox1.Text;
                 client.DownloadProgressChanged += (s, f) =>
@@ -193,9 +199,8 @@ namespace Scape
 
         private void update_DownloadStringCompleted(object sender, DownloadStringCompletedEventArgs e)
         {
-            if (e.Error == null)
+            if (e.Error == null && int.TryParse(e.Result, out this._latestVersion))
             {
-                this._latestVersion = Convert.ToInt32(e.Result);
                 this.lblLatestBuildNo.Text = this._latestVersion.ToString();
                 if (this._latestVersion > 0x2b)
                 {
@@ -217,6 +222,14 @@ namespace Scape
         {
             try
             {
+                if (e.Cancelled)
+                {
+                    return;
+                }
+                if (e.Error != null)
+                {
+                    throw e.Error;
+                }
                 MessageBox.Show("Update will now be installed", "Install update");
                 ProcessStartInfo info = new ProcessStartInfo(Path.GetTempPath() + "BurritoTool-" + this._latestVersion + ".exe");
                 Process.Start(info);

@@ -100,8 +100,16 @@ namespace GameServer
                 Console.WriteLine(requestLine + " -> " + status);
                 string head = "HTTP/1.1 " + status + (status == 200 ? " OK" : " Not Found") + "\r\nContent-Type: text/plain; charset=utf-8\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n";
                 byte[] headBytes = Encoding.ASCII.GetBytes(head);
-                stream.Write(headBytes, 0, headBytes.Length);
-                stream.Write(body, 0, body.Length);
+                try
+                {
+                    stream.Write(headBytes, 0, headBytes.Length);
+                    stream.Write(body, 0, body.Length);
+                }
+                catch (IOException)
+                {
+                    // The program hung up before the whole answer was sent, as a cancelled
+                    // download does.
+                }
             }
         }
 

@@ -150,9 +150,9 @@ namespace Scape.Tests
         }
 
         /// <summary>
-        /// Answers the next message box with this caption once it shows.
+        /// Answers the next message box with this caption once it shows, after calling shown.
         /// </summary>
-        public static void Answer(string caption, DialogResult result)
+        public static void Answer(string caption, DialogResult result, Action shown = null)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 50;
@@ -162,6 +162,7 @@ namespace Scape.Tests
                 if (box != null)
                 {
                     timer.Dispose();
+                    shown?.Invoke();
                     box.DialogResult = result;
                 }
             };

@@ -4,6 +4,9 @@ namespace Scape.Tests
     using System.Drawing;
     using System.IO;
     using System.Linq;
+    using System.Net;
+    using System.Net.Sockets;
+    using System.Text;
     using System.Windows.Forms;
     using Scape.Properties;
     using Xunit;
@@ -64,6 +67,33 @@ namespace Scape.Tests
                 Assert.Equal("44", latest.Text);
                 Assert.StartsWith("Build 44", console.Text);
                 Assert.True(Ui.Get<Button>(updater, "btnUpdate").Enabled);
+
+                // Cancel while the build downloads: it arrives afterwards and is not installed.
+                bool installing = false;
+                Ui.Answer("Install update", DialogResult.OK, () =>
+                {
+                    installing = true;
+                    File.Delete(Path.GetTempPath() + "BurritoTool-44.exe");
+                });
+                TcpListener held = new TcpListener(IPAddress.Loopback, 0);
+                held.Start();
+                Ui.UseProxy(((IPEndPoint)held.LocalEndpoint).Port);
+                Ui.Call(updater, "button1_Click");
+                Ui.Pump(() => held.Pending());
+                using (Socket download = held.AcceptSocket())
+                {
+                    Ui.Call(updater, "button2_Click");
+                    try
+                    {
+                        download.Send(Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 2\r\n\r\nMZ"));
+                    }
+                    catch (SocketException)
+                    {
+                    }
+                    Ui.Wait(1500);
+                }
+                held.Stop();
+                Assert.False(installing);
 
                 GameServer.GameServer server = ServeCurrentBuild();
                 Updater current = new Updater();
