@@ -66,7 +66,7 @@ namespace Scape
             this.lblLabel.AutoSize = true;
             this.lblLabel.BackColor = Color.Transparent;
             this.lblLabel.Font = new Font("Consolas", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.lblLabel.ForeColor = Color.FromArgb(120, 0xb5, 0xcf);
+            this.lblLabel.ForeColor = Color.FromArgb(120, 181, 207);
             this.lblLabel.Location = new Point(8, 4);
             this.lblLabel.Name = "lblLabel";
             this.lblLabel.TabIndex = 0;
@@ -78,14 +78,14 @@ namespace Scape
             this.lblTime.Name = "lblTime";
             this.lblTime.TabIndex = 1;
             this.lblTime.Text = "00:00";
-            this.numMinutes.BackColor = Color.FromArgb(12, 0x1a, 0x23);
+            this.numMinutes.BackColor = Color.FromArgb(12, 26, 35);
             this.numMinutes.ForeColor = Color.White;
             this.numMinutes.Location = new Point(8, 46);
             this.numMinutes.Maximum = 999;
             this.numMinutes.Name = "numMinutes";
             this.numMinutes.Size = new Size(46, 20);
             this.numMinutes.TabIndex = 2;
-            this.numSeconds.BackColor = Color.FromArgb(12, 0x1a, 0x23);
+            this.numSeconds.BackColor = Color.FromArgb(12, 26, 35);
             this.numSeconds.ForeColor = Color.White;
             this.numSeconds.Location = new Point(60, 46);
             this.numSeconds.Maximum = 59;
@@ -118,9 +118,9 @@ namespace Scape
             this.flashTimer.Tick += new EventHandler(this.flashTimer_Tick);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.FromArgb(12, 0x19, 0x24);
+            this.BackColor = Color.FromArgb(12, 25, 36);
             this.BackgroundImage = Scape.Properties.Resources.countdownbg;
-            base.ClientSize = new Size(0x98, 0x48);
+            base.ClientSize = new Size(152, 72);
             base.Controls.Add(this.imgReset);
             base.Controls.Add(this.imgStartPause);
             base.Controls.Add(this.numSeconds);

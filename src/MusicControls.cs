@@ -66,9 +66,9 @@ namespace Scape
             this.toolTip1.SetToolTip(this.imgVolume, "Volume");
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.FromArgb(12, 0x19, 0x24);
+            this.BackColor = Color.FromArgb(12, 25, 36);
             this.BackgroundImage = Scape.Properties.Resources.bgmusic;
-            base.ClientSize = new Size(0xc4, 40);
+            base.ClientSize = new Size(196, 40);
             base.ControlBox = false;
             base.Controls.Add(this.imgVolume);
             base.Controls.Add(this.imgShuffle);

@@ -53,7 +53,7 @@ namespace Scape
             control.TabIndex = base.Controls.Count;
             if (control is TextBox || control is ComboBox || control is NumericUpDown)
             {
-                control.BackColor = Color.FromArgb(12, 0x1a, 0x23);
+                control.BackColor = Color.FromArgb(12, 26, 35);
                 control.ForeColor = Color.White;
             }
             base.Controls.Add(control);
@@ -109,7 +109,7 @@ namespace Scape
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.FromArgb(12, 0x19, 0x24);
+            this.BackColor = Color.FromArgb(12, 25, 36);
             base.ClientSize = new Size(320, 466);
             this.ForeColor = Color.White;
             base.FormBorderStyle = FormBorderStyle.FixedSingle;

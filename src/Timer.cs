@@ -71,9 +71,9 @@ namespace Scape
             this.tickTimer.Tick += new EventHandler(this.tickTimer_Tick);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.FromArgb(12, 0x19, 0x24);
+            this.BackColor = Color.FromArgb(12, 25, 36);
             this.BackgroundImage = Scape.Properties.Resources.bgtimer;
-            base.ClientSize = new Size(0x94, 0x20);
+            base.ClientSize = new Size(148, 32);
             base.Controls.Add(this.imgReset);
             base.Controls.Add(this.imgStartPause);
             base.Controls.Add(this.lblTime);

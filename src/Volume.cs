@@ -43,11 +43,11 @@ namespace Scape
             this.trackBar1.AnimationSpeed = MediaSlider.MediaSlider.AnimateSpeed.VerySlow;
             this.trackBar1.AutoScrollMargin = new System.Drawing.Size(0, 0);
             this.trackBar1.AutoScrollMinSize = new System.Drawing.Size(0, 0);
-            this.trackBar1.BackColor = System.Drawing.Color.FromArgb(12, 0x19, 0x24);
+            this.trackBar1.BackColor = System.Drawing.Color.FromArgb(12, 25, 36);
             this.trackBar1.BackGroundImage = null;
-            this.trackBar1.ButtonAccentColor = System.Drawing.Color.FromArgb(120, 0xb5, 0xcf);
+            this.trackBar1.ButtonAccentColor = System.Drawing.Color.FromArgb(120, 181, 207);
             this.trackBar1.ButtonBorderColor = System.Drawing.Color.Black;
-            this.trackBar1.ButtonColor = System.Drawing.Color.FromArgb(120, 0xb5, 0xcf);
+            this.trackBar1.ButtonColor = System.Drawing.Color.FromArgb(120, 181, 207);
             this.trackBar1.ButtonCornerRadius = 6;
             this.trackBar1.ButtonSize = new System.Drawing.Size(12, 12);
             this.trackBar1.ButtonStyle = MediaSlider.MediaSlider.ButtonType.CornerBubble;
@@ -60,17 +60,17 @@ namespace Scape
             this.trackBar1.Name = "trackBar1";
             this.trackBar1.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.trackBar1.ShowButtonOnHover = false;
-            this.trackBar1.Size = new System.Drawing.Size(0x5d, 10);
+            this.trackBar1.Size = new System.Drawing.Size(93, 10);
             this.trackBar1.SliderFlyOut = MediaSlider.MediaSlider.FlyOutStyle.Off;
             this.trackBar1.SmallChange = 1;
             this.trackBar1.SmoothScrolling = false;
-            this.trackBar1.TabIndex = 0xd4;
+            this.trackBar1.TabIndex = 212;
             this.trackBar1.TickColor = System.Drawing.Color.DarkGray;
             this.trackBar1.TickStyle = System.Windows.Forms.TickStyle.None;
             this.trackBar1.TickType = MediaSlider.MediaSlider.TickMode.Off;
-            this.trackBar1.TrackBorderColor = System.Drawing.Color.FromArgb(160, 0xff, 0xff, 0xff);
+            this.trackBar1.TrackBorderColor = System.Drawing.Color.FromArgb(160, 255, 255, 255);
             this.trackBar1.TrackDepth = 4;
-            this.trackBar1.TrackFillColor = System.Drawing.Color.FromArgb(12, 0x1a, 0x23);
+            this.trackBar1.TrackFillColor = System.Drawing.Color.FromArgb(12, 26, 35);
             this.trackBar1.TrackProgressColor = System.Drawing.Color.White;
             this.trackBar1.TrackShadow = false;
             this.trackBar1.TrackShadowColor = System.Drawing.Color.DarkGray;
@@ -81,14 +81,14 @@ namespace Scape
             this.toolTip2.AutomaticDelay = 0;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(12, 0x19, 0x24);
+            this.BackColor = System.Drawing.Color.FromArgb(12, 25, 36);
             this.BackgroundImage = Scape.Properties.Resources.bgtimer;
-            base.ClientSize = new System.Drawing.Size(0x6f, 0x19);
+            base.ClientSize = new System.Drawing.Size(111, 25);
             base.ControlBox = false;
             base.Controls.Add(this.trackBar1);
             base.FormBorderStyle = FormBorderStyle.None;
             base.MaximizeBox = false;
-            this.MaximumSize = new System.Drawing.Size(0x6f, 0x19);
+            this.MaximumSize = new System.Drawing.Size(111, 25);
             base.Name = "Volume";
             base.ShowInTaskbar = false;
             this.Text = "Volume";
@@ -145,11 +145,11 @@ namespace Scape
             string volPos = Scape.Properties.Settings.Default.volPos;
             if (volPos == "Bottom")
             {
-                this.DesktopLocation = new System.Drawing.Point(this.xLoc + 0x55, this.yLoc + 40);
+                this.DesktopLocation = new System.Drawing.Point(this.xLoc + 85, this.yLoc + 40);
             }
             else
             {
-                this.DesktopLocation = new System.Drawing.Point(this.xLoc + 0x55, this.yLoc - 0x19);
+                this.DesktopLocation = new System.Drawing.Point(this.xLoc + 85, this.yLoc - 25);
             }
             this.trackBar1.Value = this.iTunes.SoundVolume;
             base.Focus();
