@@ -28,14 +28,14 @@ namespace Scape
             this.InitializeComponent();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnUpdate_Click(object sender, EventArgs e)
         {
             this.btnUpdate.Enabled = false;
             this.btnCancel.Enabled = true;
-            this.Update();
+            this.DownloadUpdate();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             if (this._download != null)
             {
@@ -108,7 +108,7 @@ namespace Scape
             this.btnUpdate.TabIndex = 3;
             this.btnUpdate.Text = "Update";
             this.btnUpdate.UseVisualStyleBackColor = true;
-            this.btnUpdate.Click += new EventHandler(this.button1_Click);
+            this.btnUpdate.Click += new EventHandler(this.btnUpdate_Click);
             this.richTextBox1.BackColor = Color.FromArgb(12, 26, 35);
             this.richTextBox1.BorderStyle = BorderStyle.None;
             this.richTextBox1.Font = new Font("Consolas", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -134,7 +134,7 @@ namespace Scape
             this.btnCancel.TabIndex = 6;
             this.btnCancel.Text = "Cancel";
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new EventHandler(this.button2_Click);
+            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             this.lblCurrentBuildNo.AutoSize = true;
             this.lblCurrentBuildNo.BackColor = Color.Transparent;
             this.lblCurrentBuildNo.Font = new Font("Consolas", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -173,23 +173,23 @@ namespace Scape
             base.PerformLayout();
         }
 
-        private void Update()
+        private void DownloadUpdate()
         {
             try
             {
-                string str = "BurritoTool-" + this._latestVersion + ".exe";
+                string fileName = "BurritoTool-" + this._latestVersion + ".exe";
                 WebClient client = new WebClient();
                 this._download = client;
                 string starttime = DateTime.Now.ToString(CultureInfo.InvariantCulture);
                 string text = this.richTextBox1.Text;
                 client.DownloadProgressChanged += (s, f) =>
                 {
-                    double num = double.Parse(f.BytesReceived.ToString(CultureInfo.InvariantCulture)) / double.Parse(f.TotalBytesToReceive.ToString(CultureInfo.InvariantCulture)) * 100.0;
-                    this.richTextBox1.Text = "[" + starttime + "] Downloaded " + (f.BytesReceived / ((long)0x400L)) + "kB of " + (f.TotalBytesToReceive / ((long)0x400L)) + "kB(" + num.ToString("n0") + "%)\n" + text;
+                    double percent = (double)f.BytesReceived / f.TotalBytesToReceive * 100.0;
+                    this.richTextBox1.Text = "[" + starttime + "] Downloaded " + (f.BytesReceived / 1024) + "kB of " + (f.TotalBytesToReceive / 1024) + "kB(" + percent.ToString("n0") + "%)\n" + text;
                 };
                 client.DownloadFileCompleted += new AsyncCompletedEventHandler(this.UpdateDownloaded);
-                string address = "http://updates.example/files/" + str;
-                client.DownloadFileAsync(new Uri(address), Path.GetTempPath() + str);
+                string address = "http://updates.example/files/" + fileName;
+                client.DownloadFileAsync(new Uri(address), Path.GetTempPath() + fileName);
             }
             catch (Exception exception)
             {
@@ -202,7 +202,7 @@ namespace Scape
             if (e.Error == null && int.TryParse(e.Result, out this._latestVersion))
             {
                 this.lblLatestBuildNo.Text = this._latestVersion.ToString();
-                if (this._latestVersion > 0x2b)
+                if (this._latestVersion > MainGui.BuildNumber)
                 {
                     this.btnUpdate.Enabled = true;
                     this.lblCurrentBuildNo.ForeColor = Color.Red;
@@ -235,7 +235,6 @@ namespace Scape
                 Process.Start(info);
                 Process.GetCurrentProcess().Kill();
                 base.Close();
-                base.Close();
             }
             catch (Exception exception)
             {
@@ -246,13 +245,13 @@ namespace Scape
 
         private void Updater_Load(object sender, EventArgs e)
         {
-            this.lblCurrentBuildNo.Text = 0x2b.ToString(CultureInfo.InvariantCulture);
-            WebClient client = new WebClient();
-            WebClient client2 = new WebClient();
-            client.DownloadStringCompleted += new DownloadStringCompletedEventHandler(this.update_DownloadStringCompleted);
-            client.DownloadStringAsync(new Uri("http://updates.example/bt/i.html"));
-            client2.DownloadStringCompleted += new DownloadStringCompletedEventHandler(this.Changelog_DownloadStringCompleted);
-            client2.DownloadStringAsync(new Uri("http://updates.example/bt/changelog.html"));
+            this.lblCurrentBuildNo.Text = MainGui.BuildNumber.ToString(CultureInfo.InvariantCulture);
+            WebClient buildClient = new WebClient();
+            WebClient changelogClient = new WebClient();
+            buildClient.DownloadStringCompleted += new DownloadStringCompletedEventHandler(this.update_DownloadStringCompleted);
+            buildClient.DownloadStringAsync(new Uri("http://updates.example/bt/i.html"));
+            changelogClient.DownloadStringCompleted += new DownloadStringCompletedEventHandler(this.Changelog_DownloadStringCompleted);
+            changelogClient.DownloadStringAsync(new Uri("http://updates.example/bt/changelog.html"));
         }
     }
 }

@@ -78,11 +78,11 @@ namespace Scape.Tests
                 TcpListener held = new TcpListener(IPAddress.Loopback, 0);
                 held.Start();
                 Ui.UseProxy(((IPEndPoint)held.LocalEndpoint).Port);
-                Ui.Call(updater, "button1_Click");
+                Ui.Call(updater, "btnUpdate_Click");
                 Ui.Pump(() => held.Pending());
                 using (Socket download = held.AcceptSocket())
                 {
-                    Ui.Call(updater, "button2_Click");
+                    Ui.Call(updater, "btnCancel_Click");
                     try
                     {
                         download.Send(Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 2\r\n\r\nMZ"));
