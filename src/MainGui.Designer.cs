@@ -1424,9 +1424,9 @@ namespace Scape
             this.imgUpDown.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.imgUpDown.TabIndex = 205;
             this.imgUpDown.TabStop = false;
-            this.imgUpDown.Click += new System.EventHandler(this.button1_Click);
-            this.imgUpDown.MouseEnter += new System.EventHandler(this.pictureBox28_MouseEnter);
-            this.imgUpDown.MouseLeave += new System.EventHandler(this.pictureBox28_MouseLeave);
+            this.imgUpDown.Click += new System.EventHandler(this.imgUpDown_Click);
+            this.imgUpDown.MouseEnter += new System.EventHandler(this.imgUpDown_MouseEnter);
+            this.imgUpDown.MouseLeave += new System.EventHandler(this.imgUpDown_MouseLeave);
             // 
             // imgSearch
             // 
@@ -1438,9 +1438,9 @@ namespace Scape
             this.imgSearch.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.imgSearch.TabIndex = 206;
             this.imgSearch.TabStop = false;
-            this.imgSearch.Click += new System.EventHandler(this.pictureBox29_Click);
-            this.imgSearch.MouseEnter += new System.EventHandler(this.pictureBox29_MouseEnter);
-            this.imgSearch.MouseLeave += new System.EventHandler(this.pictureBox29_MouseLeave);
+            this.imgSearch.Click += new System.EventHandler(this.imgSearch_Click);
+            this.imgSearch.MouseEnter += new System.EventHandler(this.imgSearch_MouseEnter);
+            this.imgSearch.MouseLeave += new System.EventHandler(this.imgSearch_MouseLeave);
             // 
             // imgIron
             // 

@@ -11,7 +11,6 @@ using System.Runtime.InteropServices;
 using Scape.Properties;
 using Newtonsoft.Json.Linq;
 using System.Drawing.Text;
-using System.Text.RegularExpressions;
 
 namespace Scape
 {
@@ -646,7 +645,7 @@ namespace Scape
 
             if (e.KeyValue == (char)Keys.Return && e.Modifiers != Keys.Control) //Search
             {
-                pictureBox29_Click(sender, e);
+                imgSearch_Click(sender, e);
                 e.SuppressKeyPress = true;
             }
 
@@ -822,7 +821,7 @@ namespace Scape
         /// Height 100 or less counts as folded. Folding sets the height to 27; unfolding sets it to
         /// 300. The difference is 273.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void imgUpDown_Click(object sender, EventArgs e)
         {
             var isMinimized = Height <= 100;
             bool up = Settings.Default.minimizeUp;
@@ -931,9 +930,9 @@ namespace Scape
         }
 
         #region picture box mouse events
-        private void pictureBox28_MouseEnter(object sender, EventArgs e)
+        private void imgUpDown_MouseEnter(object sender, EventArgs e)
         {
-            // The hover image is the highlighted version of the arrow that button1_Click would
+            // The hover image is the highlighted version of the arrow that imgUpDown_Click would
             // show in the current state.
             var isMinimized = Height <= 100;
             if (isMinimized && Settings.Default.minimizeDown)
@@ -954,7 +953,7 @@ namespace Scape
             }
         }
 
-        private void pictureBox28_MouseLeave(object sender, EventArgs e)
+        private void imgUpDown_MouseLeave(object sender, EventArgs e)
         {
             var isMinimized = Height <= 100;
             if (isMinimized && Settings.Default.minimizeDown)
@@ -980,7 +979,7 @@ namespace Scape
         /// become spaces, then everything but letters, digits, underscore and space is removed. The
         /// cleaned text is written back into the box, and a name left empty does nothing.
         /// </summary>
-        private void pictureBox29_Click(object sender, EventArgs e)
+        private void imgSearch_Click(object sender, EventArgs e)
         {
             //prevent trailing space search
             textBox2.Text = textBox2.Text.TrimEnd();
@@ -1015,7 +1014,7 @@ namespace Scape
                 label1.Text = "Loading clan...";
 
                 // A search while folded unfolds the window first, using the same 273 offset as
-                // button1_Click.
+                // imgUpDown_Click.
                 if (Height < 100)
                 {
                     if (Settings.Default.minimizeDown)
@@ -1058,12 +1057,12 @@ namespace Scape
             }
         }
 
-        private void pictureBox29_MouseEnter(object sender, EventArgs e)
+        private void imgSearch_MouseEnter(object sender, EventArgs e)
         {
             imgSearch.Image = Resources.searchh;
         }
 
-        private void pictureBox29_MouseLeave(object sender, EventArgs e)
+        private void imgSearch_MouseLeave(object sender, EventArgs e)
         {
             imgSearch.Image = Resources.search;
         }

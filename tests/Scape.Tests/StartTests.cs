@@ -61,20 +61,20 @@ namespace Scape.Tests
             {
                 MainGui main = Ui.StartMain();
                 PictureBox arrow = Ui.Get<PictureBox>(main, "imgUpDown");
-                Ui.Call(main, "button1_Click", arrow);
+                Ui.Call(main, "imgUpDown_Click", arrow);
                 Assert.Equal(27, main.Height);
                 Assert.Equal(new Point(100, 373), main.DesktopLocation);
                 Assert.True(Settings.Default.minimized);
-                Ui.Call(main, "button1_Click", arrow);
+                Ui.Call(main, "imgUpDown_Click", arrow);
                 Assert.Equal(300, main.Height);
                 Assert.Equal(new Point(100, 100), main.DesktopLocation);
 
                 Settings.Default.minimizeDown = false;
                 Settings.Default.minimizeUp = true;
-                Ui.Call(main, "button1_Click", arrow);
+                Ui.Call(main, "imgUpDown_Click", arrow);
                 Assert.Equal(27, main.Height);
                 Assert.Equal(new Point(100, 100), main.DesktopLocation);
-                Ui.Call(main, "button1_Click", arrow);
+                Ui.Call(main, "imgUpDown_Click", arrow);
                 Assert.Equal(300, main.Height);
                 Assert.False(Settings.Default.minimized);
             });
@@ -94,7 +94,7 @@ namespace Scape.Tests
                 Assert.Equal("2. (no label)", Ui.Get<ToolStripMenuItem>(main, "countdown2ToolStripMenuItem1").Text);
                 Assert.True(Ui.Get<ToolStripMenuItem>(main, "allSettingsToolStripMenuItem").Enabled);
 
-                Ui.Call(main, "button1_Click");
+                Ui.Call(main, "imgUpDown_Click");
                 Ui.Call(main, "contextMenuStrip1_Opened");
                 Assert.False(Ui.Get<ToolStripMenuItem>(main, "allSettingsToolStripMenuItem").Enabled);
             });
