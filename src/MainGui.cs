@@ -147,11 +147,11 @@ namespace Scape
                         // deeper keep their designer font.
                         foreach (Control c in Controls)
                         {
-                            c.Font = new Font("Maiandra GD", 9, FontStyle.Bold);
+                            c.Font = new Font(fontname, 9, FontStyle.Bold);
                             if (c.HasChildren)
                             {
                                 foreach (Control child in c.Controls)
-                                    child.Font = new Font("Maiandra GD", 8.25f, FontStyle.Bold);
+                                    child.Font = new Font(fontname, 8.25f, FontStyle.Bold);
                             }
 
                         }
@@ -238,9 +238,7 @@ namespace Scape
             DesktopLocation = pos;
 
             // The setting is stored in tenths; for example 7 becomes an Opacity of 0.7.
-            double temp = Convert.ToDouble(Settings.Default.opacity);
-            double output = temp / 10;
-            Opacity = output;
+            Opacity = Settings.Default.opacity / 10.0;
 
             if (Settings.Default.isOnTop)
             {
@@ -510,7 +508,7 @@ namespace Scape
                 // Example: a header row plus 10 members, each of four fields, ends with a newline
                 // and gives 45 fields. (45 − 1) / 4 − 1 = 10. The −1 drops the empty field after
                 // the final newline, and the second −1 drops the header row.
-                clanSize = Convert.ToInt32(((((clanCSV.Count()) - 1) / 4) - 1));
+                clanSize = (clanCSV.Count() - 1) / 4 - 1;
 
                 pName = textBox2.Text;
 
@@ -526,9 +524,9 @@ namespace Scape
                 textBox2.SelectAll();
 
                 // The three fields after the name are rank, clan xp and kills, in that order.
-                rank = clanCSV[(i) + 1];
-                xp = Convert.ToInt64(clanCSV[(i + 2)]);
-                kills = Convert.ToInt32(clanCSV[(i + 3)]);
+                rank = clanCSV[i + 1];
+                xp = Convert.ToInt64(clanCSV[i + 2]);
+                kills = Convert.ToInt32(clanCSV[i + 3]);
 
                 // Rank strings must match the service text exactly; anything else clears the icon.
                 switch (rank)
@@ -643,7 +641,7 @@ namespace Scape
                 Process.Start("https://www.google.com/search?q=" + textBox2.Text);
             }
 
-            if (e.KeyValue == (char)Keys.Return && e.Modifiers != Keys.Control) //Search
+            if (e.KeyCode == Keys.Return && e.Modifiers != Keys.Control) //Search
             {
                 imgSearch_Click(sender, e);
                 e.SuppressKeyPress = true;

@@ -49,8 +49,8 @@ namespace Scape
          * Changes color based on experience.
          */
         private void update(Object sender, string[] sites){
-            Label sith = (Label)sender;
-            int pos = Convert.ToInt32(sith.Tag);
+            Label label = (Label)sender;
+            int pos = Convert.ToInt32(label.Tag);
             // Each label's Tag holds the index of its displayed figure; the rank sits one slot
             // before it and the experience one slot after, so Tag must be at least 1 and two less
             // than the array length.
@@ -75,17 +75,17 @@ namespace Scape
             // label whose Tag is 1.
             if (value >= 104273167 && value < 200000000 && pos != 1)
             {
-                sith.ForeColor = Color.Gold;
+                label.ForeColor = Color.Gold;
             }
             else if (value == 200000000)
             {
-                sith.ForeColor = Color.DarkOrange;
+                label.ForeColor = Color.DarkOrange;
             }
             else
             {
-                sith.ForeColor = Color.White;
+                label.ForeColor = Color.White;
             }
-            sith.Text = sites[pos];
+            label.Text = sites[pos];
         }
     }
 }
