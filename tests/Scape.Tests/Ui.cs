@@ -151,8 +151,9 @@ namespace Scape.Tests
 
         /// <summary>
         /// Answers the next message box with this caption once it shows, after calling shown.
+        /// Disposing the returned timer stops the wait for a box that should not show.
         /// </summary>
-        public static void Answer(string caption, DialogResult result, Action shown = null)
+        public static System.Windows.Forms.Timer Answer(string caption, DialogResult result, Action shown = null)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 50;
@@ -167,6 +168,7 @@ namespace Scape.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
     }
 }

@@ -70,7 +70,7 @@ namespace Scape.Tests
 
                 // Cancel while the build downloads: it arrives afterwards and is not installed.
                 bool installing = false;
-                Ui.Answer("Install update", DialogResult.OK, () =>
+                System.Windows.Forms.Timer install = Ui.Answer("Install update", DialogResult.OK, () =>
                 {
                     installing = true;
                     File.Delete(Path.GetTempPath() + "BurritoTool-44.exe");
@@ -93,6 +93,7 @@ namespace Scape.Tests
                     Ui.Wait(1500);
                 }
                 held.Stop();
+                install.Dispose();
                 Assert.False(installing);
 
                 GameServer.GameServer server = ServeCurrentBuild();
