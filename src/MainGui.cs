@@ -1022,7 +1022,7 @@ namespace Scape
                     }
                     Height = 300;
                     Settings.Default.minimized = false;
-                    imgUpDown.Image = Resources.down;
+                    imgUpDown.Image = Settings.Default.minimizeDown ? Resources.down : Resources.up;
                 }
 
                 //AutoComplete
