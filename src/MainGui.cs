@@ -202,9 +202,9 @@ namespace Scape
                     f1.Show();
                 }
             }
-            catch (Exception erxx)
+            catch (Exception ex)
             {
-                Error.Log(erxx.Message + " [iTunes possibly not installed]");
+                Error.Log(ex.Message + " [iTunes possibly not installed]");
             }
 
             //Theme
@@ -226,9 +226,9 @@ namespace Scape
                         break;
                 }
             }
-            catch (Exception gh)
+            catch (Exception ex)
             {
-                Error.Log(gh.Message + " | Error loading theme");
+                Error.Log(ex.Message + " | Error loading theme");
             }
 
             // The arrow shows which way the window will fold, as chosen in settings.
@@ -907,9 +907,9 @@ namespace Scape
 
                 }
             }
-            catch (Exception ebb)
+            catch (Exception ex)
             {
-                Error.Log(ebb.Message);
+                Error.Log(ex.Message);
             }
 
 
@@ -1254,41 +1254,41 @@ namespace Scape
 
 
         /// <summary>
-        /// Each label parses its own triple, and Update also rewrites entries in the shared array.
-        /// Any later reads of Sites, including by hover, see those rewritten values.
+        /// Each label parses its own triple, and UpdateLabel also rewrites entries in the shared
+        /// array. Any later reads of Sites, including by hover, see those rewritten values.
         /// </summary>
         public void SetLabelText(String[] sites)
         {
-            Update(Attack, sites);
-            Update(Defence, sites);
-            Update(Strength, sites);
-            Update(Hitpoints, sites);
-            Update(Ranged, sites);
-            Update(Prayer, sites);
-            Update(Magic, sites);
-            Update(Cooking, sites);
-            Update(Woodcutting, sites);
-            Update(Fletching, sites);
-            Update(Fishing, sites);
-            Update(Firemaking, sites);
-            Update(Crafting, sites);
-            Update(Smithing, sites);
-            Update(Mining, sites);
-            Update(Herblore, sites);
-            Update(Agility, sites);
-            Update(Thieving, sites);
-            Update(Slayer, sites);
-            Update(Farming, sites);
-            Update(Runecraft, sites);
-            Update(Hunter, sites);
-            Update(Construct, sites);
-            Update(Summoning, sites);
-            Update(Dung, sites);
-            Update(Total, sites);
-            Update(Divination, sites);
+            UpdateLabel(Attack, sites);
+            UpdateLabel(Defence, sites);
+            UpdateLabel(Strength, sites);
+            UpdateLabel(Hitpoints, sites);
+            UpdateLabel(Ranged, sites);
+            UpdateLabel(Prayer, sites);
+            UpdateLabel(Magic, sites);
+            UpdateLabel(Cooking, sites);
+            UpdateLabel(Woodcutting, sites);
+            UpdateLabel(Fletching, sites);
+            UpdateLabel(Fishing, sites);
+            UpdateLabel(Firemaking, sites);
+            UpdateLabel(Crafting, sites);
+            UpdateLabel(Smithing, sites);
+            UpdateLabel(Mining, sites);
+            UpdateLabel(Herblore, sites);
+            UpdateLabel(Agility, sites);
+            UpdateLabel(Thieving, sites);
+            UpdateLabel(Slayer, sites);
+            UpdateLabel(Farming, sites);
+            UpdateLabel(Runecraft, sites);
+            UpdateLabel(Hunter, sites);
+            UpdateLabel(Construct, sites);
+            UpdateLabel(Summoning, sites);
+            UpdateLabel(Dung, sites);
+            UpdateLabel(Total, sites);
+            UpdateLabel(Divination, sites);
         }
 
-        private void Update(object sender, String[] sites)
+        private void UpdateLabel(object sender, String[] sites)
         {
             var b = ((Label)sender);
 
@@ -1478,25 +1478,25 @@ namespace Scape
 
         private void countdown1ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Settings IO = Settings.Default;
+            Settings settings = Settings.Default;
             // Each countdown gets its slot number and the saved label, flags and position for that
             // slot.
-            var x = new Countdown(1, IO.timerLabel1, IO.label1Enabled, IO.timer1Beep, IO.timer1Loop, IO.timer1Flash, IO.timerPos1.X, IO.timerPos1.Y);
-            x.Show();
+            var countdown = new Countdown(1, settings.timerLabel1, settings.label1Enabled, settings.timer1Beep, settings.timer1Loop, settings.timer1Flash, settings.timerPos1.X, settings.timerPos1.Y);
+            countdown.Show();
         }
 
         private void countdown2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Settings IO = Settings.Default;
-            var x = new Countdown(2, IO.timerLabel2, IO.label2Enabled, IO.timer2Beep, IO.timer2Loop, IO.timer2Flash, IO.timerPos2.X, IO.timerPos2.Y);
-            x.Show();
+            Settings settings = Settings.Default;
+            var countdown = new Countdown(2, settings.timerLabel2, settings.label2Enabled, settings.timer2Beep, settings.timer2Loop, settings.timer2Flash, settings.timerPos2.X, settings.timerPos2.Y);
+            countdown.Show();
         }
 
         private void countdown3ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Settings IO = Settings.Default;
-            var x = new Countdown(3, IO.timerLabel3, IO.label3Enabled, IO.timer3Beep, IO.timer3Loop, IO.timer3Flash, IO.timerPos3.X, IO.timerPos3.Y);
-            x.Show();
+            Settings settings = Settings.Default;
+            var countdown = new Countdown(3, settings.timerLabel3, settings.label3Enabled, settings.timer3Beep, settings.timer3Loop, settings.timer3Flash, settings.timerPos3.X, settings.timerPos3.Y);
+            countdown.Show();
         }
 
         private void Summoning_DoubleClick(object sender, EventArgs e)

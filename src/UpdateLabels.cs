@@ -15,40 +15,40 @@ namespace Scape
         public void SetLabelText(string[] sites){
             // Main is null unless a MainGui is the active form when this runs.
             MainGui Main = Form.ActiveForm as MainGui;
-            update(Main.Attack, sites);
-            update(Main.Defence, sites);
-            update(Main.Strength, sites);
-            update(Main.Hitpoints, sites);
-            update(Main.Ranged, sites);
-            update(Main.Prayer, sites);
-            update(Main.Magic, sites);
-            update(Main.Cooking, sites);
-            update(Main.Woodcutting, sites);
-            update(Main.Fletching, sites);
-            update(Main.Fishing, sites);
-            update(Main.Firemaking, sites);
-            update(Main.Crafting, sites);
-            update(Main.Smithing, sites);
-            update(Main.Mining, sites);
-            update(Main.Herblore, sites);
-            update(Main.Agility, sites);
-            update(Main.Thieving, sites);
-            update(Main.Slayer, sites);
-            update(Main.Farming, sites);
-            update(Main.Runecraft, sites);
-            update(Main.Hunter, sites);
-            update(Main.Construct, sites);
-            update(Main.Summoning, sites);
-            update(Main.Dung, sites);
-            update(Main.Total, sites);
-            update(Main.Divination, sites);
+            UpdateLabel(Main.Attack, sites);
+            UpdateLabel(Main.Defence, sites);
+            UpdateLabel(Main.Strength, sites);
+            UpdateLabel(Main.Hitpoints, sites);
+            UpdateLabel(Main.Ranged, sites);
+            UpdateLabel(Main.Prayer, sites);
+            UpdateLabel(Main.Magic, sites);
+            UpdateLabel(Main.Cooking, sites);
+            UpdateLabel(Main.Woodcutting, sites);
+            UpdateLabel(Main.Fletching, sites);
+            UpdateLabel(Main.Fishing, sites);
+            UpdateLabel(Main.Firemaking, sites);
+            UpdateLabel(Main.Crafting, sites);
+            UpdateLabel(Main.Smithing, sites);
+            UpdateLabel(Main.Mining, sites);
+            UpdateLabel(Main.Herblore, sites);
+            UpdateLabel(Main.Agility, sites);
+            UpdateLabel(Main.Thieving, sites);
+            UpdateLabel(Main.Slayer, sites);
+            UpdateLabel(Main.Farming, sites);
+            UpdateLabel(Main.Runecraft, sites);
+            UpdateLabel(Main.Hunter, sites);
+            UpdateLabel(Main.Construct, sites);
+            UpdateLabel(Main.Summoning, sites);
+            UpdateLabel(Main.Dung, sites);
+            UpdateLabel(Main.Total, sites);
+            UpdateLabel(Main.Divination, sites);
         }
 
         /*
          * Does the actual updating of the labels inside the main form.
          * Changes color based on experience.
          */
-        private void update(Object sender, string[] sites){
+        private void UpdateLabel(Object sender, string[] sites){
             Label label = (Label)sender;
             int pos = Convert.ToInt32(label.Tag);
             // Each label's Tag holds the index of its displayed figure; the rank sits one slot
