@@ -43,7 +43,6 @@ namespace Scape
 
         private int _rank;
         public string[] Sites;
-        private string _values;
         private long _xp;
         private string _clanName;
 
@@ -234,8 +233,7 @@ namespace Scape
             // The arrow shows which way the window will fold, as chosen in settings.
             imgUpDown.Image = Settings.Default.minimizeDown ? Resources.down : Resources.up;
 
-            Point pos = new Point(Settings.Default.currentPosX, Settings.Default.currentPosY);
-            DesktopLocation = pos;
+            DesktopLocation = new Point(Settings.Default.currentPosX, Settings.Default.currentPosY);
 
             // The setting is stored in tenths; for example 7 becomes an Opacity of 0.7.
             Opacity = Settings.Default.opacity / 10.0;
@@ -349,10 +347,7 @@ namespace Scape
                     // commas and newlines flattens it into triples, so a skill whose level sits at
                     // index n has its rank at n-1 and its xp at n+1. Label and picture Tags hold
                     // that n. The overall row uses Tag 1: rank 0, level 1, xp 2.
-                    _values = e.Result;
-
-
-                    Sites = _values.Split(new char[] { ',', '\n' });
+                    Sites = e.Result.Split(new char[] { ',', '\n' });
 
                     // Combat level is worked out before SetLabelText, which overwrites "-1"
                     // entries and index 13 inside this same array.
@@ -416,8 +411,7 @@ namespace Scape
             {
                 // The reply is JSONP: a callback name wrapping an array holding a single object.
                 // Splitting on the brackets leaves that object at index 1.
-                var input = e.Result;
-                var values = input.Split('[', ']');
+                var values = e.Result.Split('[', ']');
 
 
                 var o = JObject.Parse(values[1]);
@@ -440,7 +434,7 @@ namespace Scape
 
                 if (title != "")
                 {
-                    toolTip1.SetToolTip(textBox2, "Title: " + o["title"].ToString());
+                    toolTip1.SetToolTip(textBox2, "Title: " + title);
                 }
                 else
                 {
@@ -508,7 +502,7 @@ namespace Scape
                 // Example: a header row plus 10 members, each of four fields, ends with a newline
                 // and gives 45 fields. (45 − 1) / 4 − 1 = 10. The −1 drops the empty field after
                 // the final newline, and the second −1 drops the header row.
-                clanSize = (clanCSV.Count() - 1) / 4 - 1;
+                clanSize = (clanCSV.Length - 1) / 4 - 1;
 
                 pName = textBox2.Text;
 
@@ -592,7 +586,7 @@ namespace Scape
             // note in wc_DownloadStringCompleted.
             if (_hovering)
             {
-                var b = ((PictureBox)sender);
+                var b = (PictureBox)sender;
                 if (Sites != null)
                 {
                     _xp = Convert.ToInt64(Sites[Convert.ToInt32(b.Tag) + 1]);
@@ -610,7 +604,7 @@ namespace Scape
         {
             if (_hovering)
             {
-                var b = ((Label)sender);
+                var b = (Label)sender;
                 if (Sites != null)
                 {
                     _xp = Convert.ToInt64(Sites[Convert.ToInt32(b.Tag) + 1]);
@@ -666,7 +660,7 @@ namespace Scape
             {
                 var wc = new WebClient();
                 wc.DownloadStringCompleted += update_DownloadStringCompleted;
-                wc.DownloadStringAsync(new System.Uri("http://toolsite.example/bt/i.html"));
+                wc.DownloadStringAsync(new Uri("http://toolsite.example/bt/i.html"));
                 // The time is saved when the request starts, not when a reply arrives.
                 Settings.Default.lastChecked = DateTime.Now;
                 Settings.Default.Save();
@@ -825,16 +819,13 @@ namespace Scape
             bool up = Settings.Default.minimizeUp;
             bool down = Settings.Default.minimizeDown;
 
-            var currentpos = new Point(DesktopLocation.X, DesktopLocation.Y);
-
             if (isMinimized == false)
             {
                 // When folding "down", the top edge moves down by 273 so the strip stays where the
                 // bottom of the full window was. Unfolding moves it back up by the same amount.
                 if (down)
                 {
-                    var minimized = new Point(DesktopLocation.X, DesktopLocation.Y + 273);
-                    DesktopLocation = minimized;
+                    DesktopLocation = new Point(DesktopLocation.X, DesktopLocation.Y + 273);
                     imgUpDown.Image = Resources.up;
                 }
                 else if (up)
@@ -854,8 +845,7 @@ namespace Scape
                 }
                 else if (down)
                 {
-                    var minimized = new Point(currentpos.X, currentpos.Y - 273);
-                    DesktopLocation = minimized;
+                    DesktopLocation = new Point(DesktopLocation.X, DesktopLocation.Y - 273);
                     imgUpDown.Image = Resources.down;
                 }
                 Height = 300;
@@ -875,10 +865,9 @@ namespace Scape
         {
             try
             {
-                int activeAppInt;
                 var activeApp = new StringBuilder(256);
 
-                activeAppInt = GetForegroundWindow();
+                int activeAppInt = GetForegroundWindow();
                 if (GetWindowText(activeAppInt, activeApp, 256) > 0)
                 {
                     if (Settings.Default.isOnTop)
@@ -1017,8 +1006,7 @@ namespace Scape
                 {
                     if (Settings.Default.minimizeDown)
                     {
-                        var positionPoint = new Point(DesktopLocation.X, DesktopLocation.Y - 273);
-                        DesktopLocation = positionPoint;
+                        DesktopLocation = new Point(DesktopLocation.X, DesktopLocation.Y - 273);
                     }
                     Height = 300;
                     Settings.Default.minimized = false;
@@ -1050,7 +1038,7 @@ namespace Scape
                 if (textBox2.Text.ToLower() == Settings.Default.defaultUser.ToLower() && Settings.Default.updateRT)
                 {
                     var wc = new WebClient();
-                    wc.DownloadStringAsync(new System.Uri("http://runetracker.org/updateUser.php?user=" + Settings.Default.defaultUser));
+                    wc.DownloadStringAsync(new Uri("http://runetracker.org/updateUser.php?user=" + Settings.Default.defaultUser));
                 }
             }
         }
@@ -1075,7 +1063,7 @@ namespace Scape
         private void PictureBox1_Click(object sender, EventArgs e)
         {
 
-            var b = ((PictureBox)sender);
+            var b = (PictureBox)sender;
             if (_hovering)
             {
                 if (Sites != null)
@@ -1099,7 +1087,7 @@ namespace Scape
 
         private void Total_Click(object sender, EventArgs e)
         {
-            var b = ((Label)sender);
+            var b = (Label)sender;
             if (_hovering)
             {
                 if (Sites != null)
@@ -1290,7 +1278,7 @@ namespace Scape
 
         private void UpdateLabel(object sender, String[] sites)
         {
-            var b = ((Label)sender);
+            var b = (Label)sender;
 
             var loc = Convert.ToInt32(b.Tag);
             // The values are parsed before the "-1" to "0" replacement, so the colour check below

@@ -54,7 +54,7 @@ namespace Scape
             {
                 this.richTextBox1.Text = "[" + DateTime.Now + "] Changelog not found\n" + this.richTextBox1.Text;
             }
-            else if (e.Error != null)
+            else
             {
                 this.btnUpdate.Enabled = false;
                 this.btnCancel.Enabled = true;

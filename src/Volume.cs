@@ -121,7 +121,7 @@ namespace Scape
                 string theme = Scape.Properties.Settings.Default.theme;
                 if (theme != null)
                 {
-                    if (!(theme == "Default (RS3)"))
+                    if (theme != "Default (RS3)")
                     {
                         if (theme == "Legacy")
                         {
